@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore._Views_Samples_AnimateCss_cshtml), @"default", @"/views/Samples/AnimateCss.cshtml")]
 
 namespace AspNetCore
 {
@@ -68,14 +69,13 @@ using Microsoft.AspNetCore.Hosting;
 #line hidden
 #nullable disable
     /// <summary>
-    /// Registers this type as the view for "/views/Samples/AnimateCss.cshtml". The SHA256 checksums
+    /// The assembly attribute at the top registers this type as the view for "/views/Samples/AnimateCss.cshtml". The SHA256 checksums
     /// below cover this page, the imports and the Samples _ViewStart, so editing any of those files
     /// makes the recorded hashes stale.
     /// </summary>
-    [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(@"default", typeof(AspNetCore._Views_Samples_AnimateCss_cshtml))]
-    [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorSourceChecksumAttribute(@"SHA256", @"03d786f44e4141265329bf827ce1b2bd2e4c1fba232257533b86258375754c74", @"/views/Samples/AnimateCss.cshtml")]
-    [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorSourceChecksumAttribute(@"SHA256", @"475f5d8d21f4f4209b90ef13008fbdbbffe53333671d10347acf87e63977fddd", @"/views/_ViewImports.cshtml")]
-    [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorSourceChecksumAttribute(@"SHA256", @"f7ae547430c114683cd9ee61b6b12eb21d82dc8e512a75c8e2fceab56940733f", @"/views/Samples/_ViewStart.cshtml")]
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"03d786f44e4141265329bf827ce1b2bd2e4c1fba232257533b86258375754c74", @"/views/Samples/AnimateCss.cshtml")]
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"475f5d8d21f4f4209b90ef13008fbdbbffe53333671d10347acf87e63977fddd", @"/views/_ViewImports.cshtml")]
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"f7ae547430c114683cd9ee61b6b12eb21d82dc8e512a75c8e2fceab56940733f", @"/views/Samples/_ViewStart.cshtml")]
     public class _Views_Samples_AnimateCss_cshtml : global::Microsoft.AspNetCore.Mvc.Razor.RazorPage<dynamic>
     {
         #pragma warning disable 1998

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore._Views_Samples_BootboxDemo_cshtml), @"default", @"/views/Samples/BootboxDemo.cshtml")]
 
 namespace AspNetCore
 {
@@ -68,14 +69,13 @@ using Microsoft.AspNetCore.Hosting;
 #line hidden
 #nullable disable
     /// <summary>
-    /// Registers this type as the view for "/views/Samples/BootboxDemo.cshtml". The Samples
+    /// The assembly attribute at the top registers this type as the view for "/views/Samples/BootboxDemo.cshtml". The Samples
     /// _ViewStart checksum stays listed because that file still runs before this page, even though
     /// its layout choice is overridden here.
     /// </summary>
-    [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(@"default", typeof(AspNetCore._Views_Samples_BootboxDemo_cshtml))]
-    [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorSourceChecksumAttribute(@"SHA256", @"ab3d0cd44554bfb868ea6485102da9c6b2cb82b1aa7d19060a30497320df9646", @"/views/Samples/BootboxDemo.cshtml")]
-    [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorSourceChecksumAttribute(@"SHA256", @"475f5d8d21f4f4209b90ef13008fbdbbffe53333671d10347acf87e63977fddd", @"/views/_ViewImports.cshtml")]
-    [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorSourceChecksumAttribute(@"SHA256", @"f7ae547430c114683cd9ee61b6b12eb21d82dc8e512a75c8e2fceab56940733f", @"/views/Samples/_ViewStart.cshtml")]
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"ab3d0cd44554bfb868ea6485102da9c6b2cb82b1aa7d19060a30497320df9646", @"/views/Samples/BootboxDemo.cshtml")]
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"475f5d8d21f4f4209b90ef13008fbdbbffe53333671d10347acf87e63977fddd", @"/views/_ViewImports.cshtml")]
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"f7ae547430c114683cd9ee61b6b12eb21d82dc8e512a75c8e2fceab56940733f", @"/views/Samples/_ViewStart.cshtml")]
     public class _Views_Samples_BootboxDemo_cshtml : global::Microsoft.AspNetCore.Mvc.Razor.RazorPage<dynamic>
     {
         #pragma warning disable 1998

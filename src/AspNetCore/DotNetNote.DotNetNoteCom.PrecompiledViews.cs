@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore._Views_RecruitManager_BoardView_cshtml), @"default", @"/Views/RecruitManager/BoardView.cshtml")]
 namespace AspNetCore
 {
     #line hidden

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(global::AspNetCore._Views_HelperMethodDemo_InputDemo_cshtml), @"default", @"/Views/HelperMethodDemo/InputDemo.cshtml")]
 
 namespace AspNetCore
 {
@@ -7,43 +8,16 @@ namespace AspNetCore
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
-    using HelperMethodDemo;
 
     #line default
     #line hidden
     #nullable restore
-    #line 1 "C:\Users\Administrator\Source\Repos\GalraVio11\GalraVio\Views\_ViewImports.cshtml"
-    using GalraVio;
-
-    #line default
-    #line hidden
-    #line 2 "C:\Users\Administrator\Source\Repos\GalraVio11\GalraVio\Views\_ViewImports.cshtml"
-    using GalraVio.Data;
-
-    #line default
-    #line hidden
-    #line 3 "C:\Users\Administrator\Source\Repos\GalraVio11\GalraVio\Views\_ViewImports.cshtml"
-    using GalraVio.Models;
-
-    #line default
-    #line hidden
-    #line 4 "C:\Users\Administrator\Source\Repos\GalraVio11\GalraVio\Views\_ViewImports.cshtml"
-    using GalraVio.Areas.Identity.Data;
-
-    #line default
-    #line hidden
     #line 5 "C:\Users\Administrator\Source\Repos\GalraVio11\GalraVio\Views\_ViewImports.cshtml"
     using Microsoft.AspNetCore.Identity;
 
     #line default
     #line hidden
-    #line 7 "C:\Users\Administrator\Source\Repos\GalraVio11\GalraVio\Views\_ViewImports.cshtml"
-    using CamelCaseSvrApp.Data.NoteOrm;
-
-    #line default
-    #line hidden
     #nullable disable
-    [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(global::AspNetCore._Views_HelperMethodDemo_InputDemo_cshtml), @"default", @"/Views/HelperMethodDemo/InputDemo.cshtml")]
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA1", @"58e90ae7cb77454ea52fbc2d3257f78d2e24384d", @"/Views/HelperMethodDemo/InputDemo.cshtml")]
     public class _Views_HelperMethodDemo_InputDemo_cshtml : global::Microsoft.AspNetCore.Mvc.Razor.RazorPage<dynamic>
     {

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore._Views_AspNetCoreDev_Index_cshtml), @"default", @"/Views/AspNetCoreDev/Index.cshtml")]
 
 namespace AspNetCore
 {

@@ -1,0 +1,9 @@
+using Microsoft.AspNetCore.Mvc;
+
+namespace DotNetNote.Controllers
+{
+    public class HelperMethodDemoController : Controller
+    {
+        public IActionResult InputDemo() => View();
+    }
+}

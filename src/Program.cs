@@ -1,0 +1,23 @@
+using Microsoft.Extensions.FileProviders;
+
+namespace DotNetNote
+{
+    public class Program
+    {
+        public static void Main(string[] args)
+        {
+            var builder = WebApplication.CreateBuilder(args);
+            builder.Services.AddControllersWithViews();
+
+            var app = builder.Build();
+            app.UseStaticFiles();
+            app.UseStaticFiles(new StaticFileOptions
+            {
+                FileProvider = new PhysicalFileProvider(Path.Combine(app.Environment.ContentRootPath, "node_modules")),
+                RequestPath = "/node_modules"
+            });
+            app.MapControllerRoute("default", "{controller}/{action=Index}/{id?}");
+            app.Run();
+        }
+    }
+}
