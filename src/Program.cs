@@ -1,3 +1,4 @@
+using DotNetNote.Infrastructure.Settings;
 using Microsoft.Extensions.FileProviders;
 
 namespace DotNetNote
@@ -8,6 +9,7 @@ namespace DotNetNote
         {
             var builder = WebApplication.CreateBuilder(args);
             builder.Services.AddControllersWithViews();
+            builder.Services.Configure<List<RecruitSetting>>(builder.Configuration.GetSection("RecruitSettings"));
 
             var app = builder.Build();
             app.UseStaticFiles();
