@@ -1,4 +1,5 @@
 using DotNetNote.Infrastructure.Settings;
+using DotNetNote.Models;
 using Microsoft.Extensions.FileProviders;
 
 namespace DotNetNote
@@ -10,8 +11,10 @@ namespace DotNetNote
             var builder = WebApplication.CreateBuilder(args);
             builder.Services.AddControllersWithViews();
             builder.Services.Configure<List<RecruitSetting>>(builder.Configuration.GetSection("RecruitSettings"));
+            builder.Services.AddSingleton<NoteRepository>();
 
             var app = builder.Build();
+            app.Services.GetRequiredService<NoteRepository>().CreateTable();
             app.UseStaticFiles();
             app.UseStaticFiles(new StaticFileOptions
             {
