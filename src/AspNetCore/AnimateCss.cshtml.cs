@@ -69,9 +69,9 @@ using Microsoft.AspNetCore.Hosting;
 #line hidden
 #nullable disable
     /// <summary>
-    /// The assembly attribute at the top registers this type as the view for "/views/Samples/AnimateCss.cshtml". The SHA256 checksums
-    /// below cover this page, the imports and the Samples _ViewStart, so editing any of those files
-    /// makes the recorded hashes stale.
+    /// The assembly attribute at the top registers this type as the view for
+    /// "/views/Samples/AnimateCss.cshtml". The SHA256 checksums below cover this page, the imports
+    /// and the Samples _ViewStart, so editing any of those files makes the recorded hashes stale.
     /// </summary>
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"03d786f44e4141265329bf827ce1b2bd2e4c1fba232257533b86258375754c74", @"/views/Samples/AnimateCss.cshtml")]
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"475f5d8d21f4f4209b90ef13008fbdbbffe53333671d10347acf87e63977fddd", @"/views/_ViewImports.cshtml")]

@@ -69,9 +69,9 @@ using Microsoft.AspNetCore.Hosting;
 #line hidden
 #nullable disable
     /// <summary>
-    /// The assembly attribute at the top registers this type as the view for "/views/Samples/BootboxDemo.cshtml". The Samples
-    /// _ViewStart checksum stays listed because that file still runs before this page, even though
-    /// its layout choice is overridden here.
+    /// The assembly attribute at the top registers this type as the view for
+    /// "/views/Samples/BootboxDemo.cshtml". The Samples _ViewStart checksum stays listed because
+    /// that file still runs before this page, even though its layout choice is overridden here.
     /// </summary>
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"ab3d0cd44554bfb868ea6485102da9c6b2cb82b1aa7d19060a30497320df9646", @"/views/Samples/BootboxDemo.cshtml")]
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"475f5d8d21f4f4209b90ef13008fbdbbffe53333671d10347acf87e63977fddd", @"/views/_ViewImports.cshtml")]
