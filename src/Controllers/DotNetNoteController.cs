@@ -28,17 +28,17 @@ namespace DotNetNote.Controllers
         /// by its own name, which becomes the note's FileName.
         /// </summary>
         [HttpPost]
-        public async Task<IActionResult> Create(Note note, IFormFile fileName)
+        public async Task<IActionResult> Create(Note note, [FromForm(Name = nameof(Note.FileName))] IFormFile file)
         {
             if (!ModelState.IsValid)
             {
                 return View(note);
             }
-            if (fileName != null)
+            if (file != null)
             {
-                note.FileName = Path.GetFileName(fileName.FileName);
+                note.FileName = Path.GetFileName(file.FileName);
                 using var stream = System.IO.File.Create(Path.Combine(_environment.WebRootPath, "files", note.FileName));
-                await fileName.CopyToAsync(stream);
+                await file.CopyToAsync(stream);
             }
             _repository.Add(note);
             return RedirectToAction(nameof(Index));
